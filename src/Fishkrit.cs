@@ -58,7 +58,7 @@ namespace WPFПеревірка_мультиколінеарності
                 if (freedstup1 == 1 && freedstup2 == 14)
                     return 6142.67;
                 if (freedstup1 == 1 && freedstup2 == 15)
-                    return 6170.1;
+                    return 6157.28;
 
                 // In the 1% table, the row for freedstup1 = 2 holds freedstup2 from 1 to 15.
                 // Literals such as 99 and 99.40 convert to the double return type, so 99.40 is the
@@ -80,7 +80,7 @@ namespace WPFПеревірка_мультиколінеарності
                 if (freedstup1 == 2 && freedstup2 == 8)
                     return 99.37;
                 if (freedstup1 == 2 && freedstup2 == 9)
-                    return 19.39;
+                    return 99.39;
                 if (freedstup1 == 2 && freedstup2 == 10)
                     return 99.40;
                 if (freedstup1 == 2 && freedstup2 == 11)
@@ -103,7 +103,7 @@ namespace WPFПеревірка_мультиколінеарності
                 if (freedstup1 == 3 && freedstup2 == 3)
                     return 29.46;
                 if (freedstup1 == 3 && freedstup2 == 4)
-                    return 25.71;
+                    return 28.71;
                 if (freedstup1 == 3 && freedstup2 == 5)
                     return 28.237;
                 if (freedstup1 == 3 && freedstup2 == 6)
@@ -582,7 +582,7 @@ namespace WPFПеревірка_мультиколінеарності
                 if (freedstup1 == 19 && freedstup2 == 6)
                     return 3.939;
                 if (freedstup1 == 19 && freedstup2 == 7)
-                    return 9.765;
+                    return 3.765;
                 if (freedstup1 == 19 && freedstup2 == 8)
                     return 3.631;
                 if (freedstup1 == 19 && freedstup2 == 9)
@@ -864,7 +864,7 @@ namespace WPFПеревірка_мультиколінеарності
                 if (freedstup1 == 28 && freedstup2 == 5)
                     return 3.754;
                 if (freedstup1 == 28 && freedstup2 == 6)
-                    return 3.258;
+                    return 3.528;
                 if (freedstup1 == 28 && freedstup2 == 7)
                     return 3.358;
                 if (freedstup1 == 28 && freedstup2 == 8)
@@ -1085,7 +1085,7 @@ namespace WPFПеревірка_мультиколінеарності
                 // In the 1% table, the row for freedstup1 = 35 holds freedstup2 from 1 to 15. For
                 // example, (35, 2) returns 5.268.
                 if (freedstup1 == 35 && freedstup2 == 1)
-                    return 7.479;
+                    return 7.419;
                 if (freedstup1 == 35 && freedstup2 == 2)
                     return 5.268;
                 if (freedstup1 == 35 && freedstup2 == 3)
@@ -1168,7 +1168,7 @@ namespace WPFПеревірка_мультиколінеарності
                 if (freedstup1 == 37 && freedstup2 == 8)
                     return 3.036;
                 if (freedstup1 == 37 && freedstup2 == 9)
-                    return 3.930;
+                    return 2.930;
                 if (freedstup1 == 37 && freedstup2 == 10)
                     return 2.843;
                 if (freedstup1 == 37 && freedstup2 == 11)

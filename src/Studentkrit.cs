@@ -92,8 +92,8 @@ namespace WPFПеревірка_мультиколінеарності
                 if (freedstup == 71) return 2.6470;
                 if (freedstup == 72) return 2.6460;
                 if (freedstup == 73) return 2.6450;
-                if (freedstup == 75) return 2.6440;
-                if (freedstup == 74) return 2.6430;
+                if (freedstup == 75) return 2.6430;
+                if (freedstup == 74) return 2.6440;
                 if (freedstup == 76) return 2.6420;
                 if (freedstup == 77) return 2.6410;
                 if (freedstup == 78) return 2.6400;

@@ -22,6 +22,15 @@ namespace WPFПеревірка_мультиколінеарності
             Assert.Equal(18.51, fishkrit.Fisherkriter(2, 1, 0.05));
             Assert.Equal(4.085, fishkrit.Fisherkriter(40, 1, 0.05));
 
+            // Entries of the 1% table once off by a digit or a column.
+            Assert.Equal(6157.28, fishkrit.Fisherkriter(1, 15, 0.01));
+            Assert.Equal(99.39, fishkrit.Fisherkriter(2, 9, 0.01));
+            Assert.Equal(28.71, fishkrit.Fisherkriter(3, 4, 0.01));
+            Assert.Equal(3.765, fishkrit.Fisherkriter(19, 7, 0.01));
+            Assert.Equal(3.528, fishkrit.Fisherkriter(28, 6, 0.01));
+            Assert.Equal(7.419, fishkrit.Fisherkriter(35, 1, 0.01));
+            Assert.Equal(2.93, fishkrit.Fisherkriter(37, 9, 0.01));
+
             // A level that is not exactly the literal, and pairs outside the tables.
             Assert.Equal(2.557, fishkrit.Fisherkriter(2, 1, 1 - 0.99));
             Assert.Equal(2.557, fishkrit.Fisherkriter(41, 1, 0.01));
@@ -35,6 +44,9 @@ namespace WPFПеревірка_мультиколінеарності
 
             Assert.Equal(63.657, studentkrit.studkr(1, 0.01));
             Assert.Equal(3.1693, studentkrit.studkr(10, 0.01));
+            // The 1% value falls as the degree grows.
+            Assert.Equal(2.644, studentkrit.studkr(74, 0.01));
+            Assert.Equal(2.643, studentkrit.studkr(75, 0.01));
             Assert.Equal(12.706, studentkrit.studkr(1, 0.05));
             Assert.Equal(2.2281, studentkrit.studkr(10, 0.05));
 
