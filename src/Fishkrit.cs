@@ -12,8 +12,9 @@ namespace WPFПеревірка_мультиколінеарності
         /// 2) gives 4999.5 while (2, 1) gives 98.503, so swapping the arguments returns a different
         /// threshold without any error. freedstup1 picks the row and freedstup2 the column: (1, 1),
         /// (1, 2) and (1, 3) give 4052.181, 4999.5 and 5403.35. Nothing is thrown for any input,
-        /// including zero or negative counts. Every combination the tables do not hold ends at the
-        /// shared default at the bottom. Lookup is a linear run of if-tests, so a pair near the end
+        /// including zero or negative counts. A freedstup1 past a table's last row reads that row,
+        /// and every other combination the tables do not hold ends at the shared default at the
+        /// bottom. Lookup is a linear run of if-tests, so a pair near the end
         /// of the 5% table costs several hundred comparisons per call.
         /// </summary>
         public double Fisherkriter(int freedstup1, int freedstup2, double stupznach)
@@ -25,6 +26,9 @@ namespace WPFПеревірка_мультиколінеарності
             // pass the literal 0.01 or 0.05, not a value derived from a confidence level.
             if (stupznach == 0.01)
             {
+                // Rows past 40, the last of the 1% table, read row 40.
+                if (freedstup1 > 40)
+                    freedstup1 = 40;
                 // In the 1% table, the row for freedstup1 = 1 holds freedstup2 from 1 to 15. Each
                 // test checks both arguments together. A freedstup2 of 0, a negative value or 16
                 // and above skips the whole row, and once every later row also misses, the call
@@ -1287,6 +1291,9 @@ namespace WPFПеревірка_мультиколінеарності
             }
             else if (stupznach == 0.05)
             {
+                // Rows past 43, the last of the 5% table, read row 43.
+                if (freedstup1 > 43)
+                    freedstup1 = 43;
                 // Reached only when stupznach is exactly 0.05. Because this is an else-if, a 0.01
                 // call never lands here even after missing every 1% test. In row freedstup1 = 1,
                 // freedstup2 runs from 1 to 15. (1, 1) returns 161.45 here against 4052.181 at 1%,
@@ -2608,8 +2615,8 @@ namespace WPFПеревірка_мультиколінеарності
 
             
             // This is the single fallback for every miss. That covers a level other than exactly
-            // 0.01 or 0.05, a freedstup1 or freedstup2 of zero or below, rows past 40 at 1% or
-            // past 43 at 5%, and the gaps where a row stops before freedstup2 = 15. The same 2.557
+            // 0.01 or 0.05, a freedstup1 or freedstup2 of zero or below, a freedstup2 past 15, and
+            // the gaps where a row stops before freedstup2 = 15. The same 2.557
             // is returned for both levels, so a miss under 0.01 and a miss under 0.05 look
             // identical to the caller.
             return 2.557;

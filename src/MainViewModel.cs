@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Diagnostics;
 using System.Windows;
 using System.Windows.Input;
 
@@ -192,7 +191,15 @@ namespace WPFПеревірка_мультиколінеарності
                     {
                         // Brings the table to the requested RowsCount × ColumnsCount. A zero or
                         // negative request stops at one row or column, and the counts then resync
-                        // to 1.
+                        // to 1. A request above 60 rows or 16 columns is refused before any
+                        // resizing, and the table keeps its size and values.
+                        if (RowsCount > 60 || ColumnsCount > 16)
+                        {
+                            MessageBox.Show(RowsCount > 60 ? 
+                                "Надто велика кількість спостережень!": 
+                                "Надто велика кількість факторних змінних!");
+                            return;
+                        }
                         if (RowsCount > Data.Rows.Count)
                             AddRows(RowsCount - Data.Rows.Count);
                         if (RowsCount < Data.Rows.Count)
@@ -201,19 +208,6 @@ namespace WPFПеревірка_мультиколінеарності
                             AddColumns(ColumnsCount - Data.Columns.Count);
                         if (ColumnsCount < Data.Columns.Count)
                             RemoveColumns(Data.Columns.Count - ColumnsCount);
-                        // The limits of 60 rows and 16 columns are checked only after resizing, so
-                        // the oversized table already exists when the message appears.
-                        if (Data.Rows.Count > 60 || Data.Columns.Count > 16)
-                        {
-                            MessageBox.Show(Data.Rows.Count > 60 ? 
-                                "Надто велика кількість спостережень!": 
-                                "Надто велика кількість факторних змінних!");
-                            // Starts a fresh copy of this executable, then kills the current
-                            // process. The user is left with a new window and a 1×1 table, and all
-                            // entered values are lost.
-                            Process.Start(Application.ResourceAssembly.Location);
-                            Process.GetCurrentProcess().Kill();
-                        }
                     }
                     ));
             }

@@ -7,15 +7,18 @@ namespace WPFПеревірка_мультиколінеарності
     {
         /// <summary>
         /// freedstup is the degree of freedom and stupznach the significance level. For example,
-        /// studkr(10, 0.05) returns 2.2281 and studkr(10, 0.01) returns 3.1693.
+        /// studkr(10, 0.05) returns 2.2281 and studkr(10, 0.01) returns 3.1693. A degree above 78
+        /// reads the entry for 78, the nearest that the tables hold.
         /// </summary>
         public double studkr(int freedstup, double stupznach)
         {
+            if (freedstup > 78)
+                freedstup = 78;
             // This is an exact double comparison. The caller must pass a value equal to the
             // literal 0.01, because a computed value such as 0.1 * 0.1 does not compare equal.
             if (stupznach == 0.01)
             {
-                // Only degrees 1 to 78 have entries. Any other degree drops out of this block and
+                // Only degrees 1 to 78 have entries. A degree below 1 drops out of this block and
                 // is then checked against 0.05.
                 if (freedstup == 1) return 63.657;
                 if (freedstup == 2) return 9.9248;
@@ -183,8 +186,8 @@ namespace WPFПеревірка_мультиколінеарності
                 if (freedstup == 77) return 1.9910;
                 if (freedstup == 78) return 1.9910;
             }
-            // Any other level, or any degree outside 1 to 78, returns this single value whatever
-            // the inputs.
+            // Any other level, or any degree below 1, returns this single value whatever the
+            // inputs.
             return 1.815;
         }
     }

@@ -31,9 +31,12 @@ namespace WPFПеревірка_мультиколінеарності
             Assert.Equal(7.419, fishkrit.Fisherkriter(35, 1, 0.01));
             Assert.Equal(2.93, fishkrit.Fisherkriter(37, 9, 0.01));
 
+            // Rows past the last of each table, as many observations give, read that last row.
+            Assert.Equal(7.314, fishkrit.Fisherkriter(41, 1, 0.01));
+            Assert.Equal(3.214, fishkrit.Fisherkriter(57, 2, 0.05));
+
             // A level that is not exactly the literal, and pairs outside the tables.
             Assert.Equal(2.557, fishkrit.Fisherkriter(2, 1, 1 - 0.99));
-            Assert.Equal(2.557, fishkrit.Fisherkriter(41, 1, 0.01));
             Assert.Equal(2.557, fishkrit.Fisherkriter(6, 11, 0.05));
         }
 
@@ -50,8 +53,11 @@ namespace WPFПеревірка_мультиколінеарності
             Assert.Equal(12.706, studentkrit.studkr(1, 0.05));
             Assert.Equal(2.2281, studentkrit.studkr(10, 0.05));
 
+            // Degrees past 78 read the entry for 78.
+            Assert.Equal(2.64, studentkrit.studkr(79, 0.01));
+            Assert.Equal(1.991, studentkrit.studkr(120, 0.05));
+
             Assert.Equal(1.815, studentkrit.studkr(10, 1 - 0.99));
-            Assert.Equal(1.815, studentkrit.studkr(79, 0.01));
             Assert.Equal(1.815, studentkrit.studkr(0, 0.05));
         }
 
